@@ -1,4 +1,3 @@
-// The engine's part: Start, a fixed step a waypoint, death.
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -13,14 +12,16 @@ void Call(string name) => typeof(chicken_AI).GetMethod(name, BindingFlags.NonPub
 
 void Step()
 {
-    if (!agent.isStopped)
+    if (!agent.isStopped && !agent.pathPending)
     {
         agent.position = agent.destination;
     }
     Call("FixedUpdate");
+    agent.pathPending = false;
 }
 
 Call("Start");
+Step();
 foreach (var point in args)
 {
     Step();

@@ -48,7 +48,7 @@ public class chicken_AI : MonoBehaviour
 
 	void FixedUpdate ()
 	{
-        if (Agent.remainingDistance < 0.1)
+        if (!Agent.pathPending && Agent.remainingDistance < 0.1)
         {
             getNextPoint();
         }

@@ -37,12 +37,12 @@ namespace UnityEngine.AI
 {
     public class NavMeshAgent
     {
-        public bool isStopped;
+        public bool isStopped, pathPending;
         public Vector3 position;
 
-        public Vector3 destination { get; set { field = value; Console.WriteLine("walk to " + value); } }
+        public Vector3 destination { get; set { field = value; pathPending = true; Console.WriteLine("walk to " + value); } }
 
-        public float remainingDistance => Vector3.Distance(position, destination);
+        public float remainingDistance => pathPending ? 0 : Vector3.Distance(position, destination);
 
         public void SetDestination(Vector3 point) => destination = point;
     }
