@@ -12,7 +12,7 @@ void Call(string name) => typeof(chicken_AI).GetMethod(name, BindingFlags.NonPub
 
 void Step()
 {
-    if (!agent.isStopped && !agent.pathPending)
+    if (!agent.isStopped)
     {
         agent.position = agent.destination;
     }
