@@ -9,7 +9,6 @@ public class chicken_AI : MonoBehaviour
     private Animation Anim;
 
     int currentIndex;
-    int nextPoint;
     
     void Start()
     {
@@ -34,8 +33,7 @@ public class chicken_AI : MonoBehaviour
       if (currentIndex >= CurrentWaypoints.Length) {
       currentIndex = 0;
       }	
-      nextPoint = currentIndex;
-	  Agent.SetDestination(CurrentWaypoints[nextPoint]);
+	  Agent.SetDestination(CurrentWaypoints[currentIndex]);
     }
 
     public void chicken_death ()
